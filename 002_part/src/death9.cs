@@ -1,0 +1,10 @@
+using UnityEngine;
+
+/// <summary>
+/// Respawn zone of level 9. Its start point stands in no file, so it keeps Death's: deriving from
+/// Death, it shares Death's statics, which Checkpoint_1_9 ... Checkpoint_4_9 write, and Death's own
+/// Awake and OnTriggerEnter restore and read them.
+/// </summary>
+[System.Serializable]
+public class death9 : Death {
+}
