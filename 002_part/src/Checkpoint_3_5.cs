@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Trigger that records this checkpoint when the player enters; the respawn position goes to
+/// Trigger that records this checkpoint when the player enters; the respawn and launch points go to
 /// death5's static fields at full float precision.
 /// </summary>
 [System.Serializable]
@@ -29,9 +29,9 @@ public class Checkpoint_3_5 : MonoBehaviour
 			death5.xaxis = x;
 			death5.yaxis = y;
 			death5.zaxis = z;
-			Death.xlaunch = xl;
-			Death.ylaunch = yl;
-			Death.zlaunch = zl;
+			death5.xlaunch = xl;
+			death5.ylaunch = yl;
+			death5.zlaunch = zl;
 		}
 	}
 	public virtual void  Main (){}

@@ -17,19 +17,19 @@ public class Checkpoint_6_11 : MonoBehaviour
 	[System.NonSerialized]
 	public static float zl = 3f;
 	/// <summary>
-	/// Only "Player" counts; this writes to Death, and the last checkpoint touched overwrites it.
+	/// Only "Player" counts; this writes to death11, and the last checkpoint touched overwrites it.
 	/// </summary>
 	public void OnTriggerEnter (Collider check)
 		{
 		if (check.gameObject.tag == "Player")
 			{
-			Death.xaxis = x;
-			Death.yaxis = y;
+			death11.xaxis = x;
+			death11.yaxis = y;
 			// The cast truncates: 116.0868 becomes 116.
-			Death.zaxis = (int) z;
-			Death.xlaunch = xl;
-			Death.ylaunch = yl;
-			Death.zlaunch = zl;
+			death11.zaxis = (int) z;
+			death11.xlaunch = xl;
+			death11.ylaunch = yl;
+			death11.zlaunch = zl;
 			}
 		}
 	}

@@ -37,12 +37,12 @@ public class death6 : UnityEngine.MonoBehaviour
 
     public virtual void Awake()
     {
-        Death.xaxis = -2.256192f;
-        Death.yaxis = 0.8307159f;
-        Death.zaxis = 0;
-        Death.xlaunch = -8.777711f;
-        Death.ylaunch = 4.820574f;
-        Death.zlaunch = -0.009101391f;
+        xaxis = -2.256192f;
+        yaxis = 0.8307159f;
+        zaxis = 0;
+        xlaunch = -8.777711f;
+        ylaunch = 4.820574f;
+        zlaunch = -0.009101391f;
     }
 
     public virtual void OnTriggerEnter(UnityEngine.Collider b)
