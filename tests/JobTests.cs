@@ -32,9 +32,9 @@ public class JobTests : SceneTest
 	[Fact]
 	public void MainMenuTileClickLoadsTheNextLevelAndPlaysTheSound ()
 	{
-		AudioSource sound = Add<AudioSource>("Menu");
-		sound.gameObject.AddComponent<BalanceBall3DMenuMain1>().intNextLevelID = 2;
-		Host.BlankTextures(sound.GetComponent<BalanceBall3DMenuMain1>());
+		BalanceBall3DMenuMain1 menu = Add<BalanceBall3DMenuMain1>("Menu");
+		menu.intNextLevelID = 2;
+		AudioSource sound = menu.gameObject.AddComponent<AudioSource>();
 		Host.Frame();
 		Assert.Equal("(180, 180, 1560, 720) texBTLogoColorTile5", Drawn()[4]);
 		Assert.Equal("(420, 180, 1080, 720) texBTLogoColorCenter", Drawn()[9]);
@@ -89,11 +89,11 @@ public class JobTests : SceneTest
 		hud.intLevID = 4;
 		hud.intLevelIDAsPerBuildSettings = 6;
 		hud.intSubMenuLevelID = 2;
-		Host.Frame(2);
+		Host.Frame();
 		Host.Frame(1);
 		Assert.Equal("0", PlayerPrefs.GetString("L04HSApples"));
 		Assert.Equal("0", PlayerPrefs.GetString("L04HSSeconds"));
-		Assert.Equal(new[] { "0 vs 0", "1 vs 0" }, Host.drawn.Where(drawing => drawing.content.Contains(" vs ")).Select(drawing => drawing.content));
+		Assert.Equal(new[] { "0 vs 0", "1 vs 0" }, Labels());
 		Click(240, 980);
 		Assert.Equal(6, Host.levelToLoad);
 		Click(350, 980);
@@ -201,8 +201,6 @@ public class JobTests : SceneTest
 	public void ZoomCameraStartsNearFollowsAndTogglesFarAndNear ()
 	{
 		Collider ball = Ball();
-		GameObject objCamera = new GameObject("Main Camera");
-		objCamera.transform.position = new Vector3(0, 4, -8);
 		SmoothFollow1 follow = Add<SmoothFollow1>("Main Camera");
 		follow.transform.position = new Vector3(0, 4, -8);
 		follow.target = ball.transform;

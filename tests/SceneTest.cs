@@ -58,6 +58,12 @@ public abstract class SceneTest
 		return Host.drawn.ConvertAll(drawing => drawing.rect + " " + drawing.content).ToArray();
 	}
 
+	// The HUD's labels: apples vs best, seconds vs best.
+	protected static string[] Labels ()
+	{
+		return Host.drawn.FindAll(drawing => drawing.content.Contains(" vs ")).ConvertAll(drawing => drawing.content).ToArray();
+	}
+
 	protected static void Near (Vector3 expected, Vector3 actual)
 	{
 		Assert.True(Vector3.Distance(expected, actual) < 0.01f, "expected " + expected + ", got " + actual);

@@ -59,8 +59,10 @@ public class LevelButtons : MonoBehaviour{
 		blnGameZoomed=true;
 		
 		
-		// Ids outside 1 to 16 match no branch: nothing is loaded or saved, and the best-score
-		// statics keep their previous values.
+		// The best starts at 0, not at the best of the level played before, until a stored one is
+		// loaded. Ids outside 1 to 16 match no branch: nothing is loaded or saved.
+		intApplesCoveredInHighScoreGame=0;
+		intApplesCoveredInSecondsInHighScoreGame=0;
 		if(intLevelID==1)
 			{
 				// Both keys must exist before parsing; if either is missing the pair is rewritten
