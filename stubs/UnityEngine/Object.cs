@@ -141,7 +141,6 @@ namespace UnityEngine
 		public Vector3 eulerAngles
 		{
 			get { return rotation.eulerAngles; }
-			set { rotation = Quaternion.Euler(value.x, value.y, value.z); }
 		}
 
 		// Turns about the object's own axes, z first, then x, then y.
