@@ -29,18 +29,26 @@ public class JobTests : SceneTest
 		Assert.Equal(1, Host.levelToLoad);
 	}
 
+	/// <summary>
+	/// Each of the nine tiles, clicked in a new scene, loads the next level and plays the sound.
+	/// </summary>
 	[Fact]
 	public void MainMenuTileClickLoadsTheNextLevelAndPlaysTheSound ()
 	{
-		BalanceBall3DMenuMain1 menu = Add<BalanceBall3DMenuMain1>("Menu");
-		menu.intNextLevelID = 2;
-		AudioSource sound = menu.gameObject.AddComponent<AudioSource>();
-		Host.Frame();
-		Assert.Equal("(180, 180, 1560, 720) texBTLogoColorTile5", Drawn()[4]);
-		Assert.Equal("(420, 180, 1080, 720) texBTLogoColorCenter", Drawn()[9]);
-		Click(90, 90);
-		Assert.Equal(2, Host.levelToLoad);
-		Assert.True(sound.isPlaying);
+		foreach (int intY in new[] { 90, 540, 990 })
+			foreach (int intX in new[] { 90, 960, 1830 })
+			{
+				Host.Clear();
+				BalanceBall3DMenuMain1 menu = Add<BalanceBall3DMenuMain1>("Menu");
+				menu.intNextLevelID = 2;
+				AudioSource sound = menu.gameObject.AddComponent<AudioSource>();
+				Host.Frame();
+				Assert.Equal("(180, 180, 1560, 720) texBTLogoColorTile5", Drawn()[4]);
+				Assert.Equal("(420, 180, 1080, 720) texBTLogoColorCenter", Drawn()[9]);
+				Click(intX, intY);
+				Assert.Equal(2, Host.levelToLoad);
+				Assert.True(sound.isPlaying, "tile at " + intX + ", " + intY);
+			}
 	}
 
 	[Fact]

@@ -117,6 +117,7 @@ public class BalanceBall3DMenuMain1 : MonoBehaviour
 		if (GUI.Button(new Rect (  (Screen.width - intLogoEdge)    ,   intLogoEdge    ,   intLogoEdge    ,   (Screen.height - (intLogoEdge * 2))    ),      string.Empty))
 		{
 			Application.LoadLevel(intNextLevelID);
+			audio.Play();
 		}
 
 
@@ -133,6 +134,7 @@ public class BalanceBall3DMenuMain1 : MonoBehaviour
 		if (GUI.Button(new Rect (  intLogoEdge    ,   (Screen.height - intLogoEdge)    ,   (Screen.width - (intLogoEdge * 2))    ,   intLogoEdge    ),      string.Empty))
 		{
 			Application.LoadLevel(intNextLevelID);
+			audio.Play();
 		}
 
 		//TileRightBottom
