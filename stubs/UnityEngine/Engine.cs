@@ -134,13 +134,13 @@ namespace UnityEngine
 		{
 			hitInfo = new RaycastHit();
 			float fltNearest = distance;
+			float[] arrOrigin = { ray.origin.x, ray.origin.y, ray.origin.z };
+			float[] arrDirection = { ray.direction.x, ray.direction.y, ray.direction.z };
 			foreach (GameObject obj in Host.objects)
 			{
 				Collider collider = obj.GetComponent<Collider>();
 				if (!obj.active || collider == null)
 					continue;
-				float[] arrOrigin = { ray.origin.x, ray.origin.y, ray.origin.z };
-				float[] arrDirection = { ray.direction.x, ray.direction.y, ray.direction.z };
 				float[] arrCentre = { obj.transform.position.x, obj.transform.position.y, obj.transform.position.z };
 				float fltEnter = 0;
 				float fltExit = fltNearest;

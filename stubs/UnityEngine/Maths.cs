@@ -71,7 +71,7 @@ namespace UnityEngine
 		public float z;
 		public float w;
 
-		public Quaternion (float x, float y, float z, float w)
+		internal Quaternion (float x, float y, float z, float w)
 		{
 			this.x = x;
 			this.y = y;
@@ -79,7 +79,7 @@ namespace UnityEngine
 			this.w = w;
 		}
 
-		public static Quaternion identity
+		internal static Quaternion identity
 		{
 			get { return new Quaternion(0, 0, 0, 1); }
 		}
