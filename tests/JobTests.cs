@@ -143,7 +143,7 @@ public class JobTests : SceneTest
 	public void WebsiteLauncherOpensTheStudioOnClick ()
 	{
 		Add<WebsiteLauncher>("Website").OnMouseDown();
-		Assert.Equal("www.studio.example", Host.urls.Single());
+		Assert.Equal("http://www.studio.example", Host.urls.Single());
 	}
 
 	/// <summary>
@@ -169,6 +169,9 @@ public class JobTests : SceneTest
 				Assert.True(expected.Equals(Static(zone, strZone).GetValue(null)), checkpoint.Name + " " + zone.Name + "." + strZone);
 			}
 		}
+		// The respawn point lies by its launch point, not at its height copied into z.
+		Enter(Add<Checkpoint_2_14>("Checkpoint_2_14"), Ball());
+		Assert.InRange(death14.zaxis, death14.zlaunch - 8, death14.zlaunch + 8);
 	}
 
 	/// <summary>
@@ -227,6 +230,12 @@ public class JobTests : SceneTest
 		Assert.Equal("(5, 972, 108, 108) texZoomInButton", Drawn()[0]);
 		Click(20, 1000);
 		Assert.Equal(4, SmoothFollow1.height);
+		// With no target the camera stays put, smooth or not.
+		follow.target = null;
+		follow.smooth = false;
+		Vector3 position = follow.transform.position;
+		Host.Frame();
+		Near(position, follow.transform.position);
 	}
 
 	[Fact]
@@ -244,6 +253,11 @@ public class JobTests : SceneTest
 			Host.Frame();
 		Near(new Vector3(-10, 5, 0), follow.transform.position);
 		Near(new Vector3(10, -5, 0).normalized, follow.transform.rotation * Vector3.forward);
+		// A target with no horizontal travel leaves the camera where it is.
+		ball.rigidbody.velocity = new Vector3(0, -2, 0);
+		for (int intFrame = 0; intFrame < 300; intFrame++)
+			Host.Frame();
+		Near(new Vector3(-10, 5, 0), follow.transform.position);
 	}
 
 	[Fact]

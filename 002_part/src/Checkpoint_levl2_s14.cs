@@ -16,7 +16,7 @@ public class Checkpoint_2_14 : MonoBehaviour
     [System.NonSerialized]
     public static float y = 7.903766f;
     [System.NonSerialized]
-    public static float z = 7.903766f;
+    public static float z = 42.01162f;
     [System.NonSerialized]
     public static float xl = -26.28198f;
     [System.NonSerialized]
@@ -32,7 +32,7 @@ public class Checkpoint_2_14 : MonoBehaviour
 		{
             death14.xaxis = x;
             death14.yaxis = y;
-            // zaxis takes an int, so the fraction is truncated toward zero: 7.903766 stores 7, and
+            // zaxis takes an int, so the fraction is truncated toward zero: 42.01162 stores 42, and
             // a negative value such as -5.3 would store -5, not -6.
             death14.zaxis = (int)z;
             death14.xlaunch = xl;

@@ -30,7 +30,8 @@ public class SmoothFollow : MonoBehaviour
 		rbVelocity.y = 0;
 		rbVelocity = rbVelocity.normalized;
 		
-		float _rOffset = Quaternion.LookRotation(rbVelocity).eulerAngles.y;
+		// With no horizontal travel the camera keeps its own yaw, as a zero direction has none.
+		float _rOffset = (rbVelocity.x == 0 && rbVelocity.z == 0) ? transform.eulerAngles.y : Quaternion.LookRotation(rbVelocity).eulerAngles.y;
 		float wh = target.position.y + height;
 		
 		Quaternion _tRotation = Quaternion.LookRotation(target.position - transform.position);

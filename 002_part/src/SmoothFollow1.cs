@@ -46,9 +46,7 @@ public class SmoothFollow1 : MonoBehaviour  {
 		
 		// Early out if we don't have a target
 		if(!blnSkipUpdateOfCamera){
-			// The return only happens when smooth is true; with smooth off and no target the next
-			// lines still read the target.
-			if (!target || !targetRB) if (smooth) return;
+			if (!target || !targetRB) return;
 			Vector3 ballVelocity = targetRB.velocity;
 			// Forcing y to 3 before normalizing keeps the direction from being zero when the ball
 			// stands still.
