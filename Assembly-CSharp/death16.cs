@@ -48,78 +48,62 @@ public class death16 : MonoBehaviour
 			Quaternion rotation;
 			Vector3 position;
 			Vector3 camera;
-			float h=0;
 			// Velocities are zeroed before the teleport so the ball does not keep moving from the
 			// respawn point.
 			angular=Ball.rigidbody.angularVelocity;
-			angular.x = h;
+			angular.x = 0;
 			Ball.rigidbody.angularVelocity = angular;
-			float v=0;
 			angular=Ball.rigidbody.angularVelocity;
-			angular.y = v;
+			angular.y = 0;
 			Ball.rigidbody.angularVelocity = angular;
-			float p=0;
 			angular=Ball.rigidbody.angularVelocity;
-			angular.z = p;
+			angular.z = 0;
 			Ball.rigidbody.angularVelocity = angular;
-			float i=0;
 			velocity=Ball.rigidbody.velocity;
-			velocity.x = i;
+			velocity.x = 0;
 			Ball.rigidbody.velocity = velocity;
-			float l=0;
 			velocity=Ball.rigidbody.velocity;
-			velocity.y = l;
+			velocity.y = 0;
 			Ball.rigidbody.velocity = velocity;
-			float m=0;
 			velocity=Ball.rigidbody.velocity;
-			velocity.z = m;
+			velocity.z = 0;
 			Ball.rigidbody.velocity = velocity;
-			float n=0;
 			// Only x, y and z of the quaternion are cleared; w is left unchanged.
 			rotation=Ball.rotation;
-			rotation.x = n;
+			rotation.x = 0;
 			Ball.rotation = rotation;
-			float u=0;
 			rotation=Ball.rotation;
-			rotation.y = u;
+			rotation.y = 0;
 			Ball.rotation = rotation;
-			float a=0;
 			rotation=Ball.rotation;
-			rotation.z = a;
+			rotation.z = 0;
 			Ball.rotation = rotation;
-			float d=0;
 			velocity=Ball.rigidbody.velocity;
-			velocity.y = d;
+			velocity.y = 0;
 			Ball.rigidbody.velocity = velocity;
-			float e=xaxis;
 			position=Ball.position;
-			position.x = e;
+			position.x = xaxis;
 			Ball.position = position;
-			float f=yaxis;
 			position=Ball.position;
-			position.y = f;
+			position.y = yaxis;
 			Ball.position = position;
-			float g=zaxis;
 			position=Ball.position;
-			position.z = g;
+			position.z = zaxis;
 			Ball.position = position;
 			
 			// The follow script skips its update while the camera is moved directly.
 			SmoothFollow1.blnSkipUpdateOfCamera = true;				                        
-			float j=xlaunch;
 			camera=GameObject.FindGameObjectWithTag("MainCamera").transform.position;
-			camera.x=j;
+			camera.x=xlaunch;
 			GameObject.FindGameObjectWithTag("MainCamera").transform.position=camera;
 			// Camera y is launch height plus follow height, e.g. 2.788799 + 2 = 4.788799 for a
 			// height of 2.
-			float k=(ylaunch+ SmoothFollow1.height);
 			camera=GameObject.FindGameObjectWithTag("MainCamera").transform.position;
-			camera.y=k;
+			camera.y=ylaunch + SmoothFollow1.height;
 			GameObject.FindGameObjectWithTag("MainCamera").transform.position=camera;
 			
-			float o=zlaunch;
 			camera=GameObject.FindGameObjectWithTag("MainCamera").transform.position;
-			camera.z=o;
+			camera.z=zlaunch;
 			GameObject.FindGameObjectWithTag("MainCamera").transform.position=camera;
 			SmoothFollow1.blnSkipUpdateOfCamera = false;
 			
