@@ -70,17 +70,16 @@ public class DalbeRaMenuSub : MonoBehaviour
 
 	public void OnGUI()
 	{
-		bool blnHidden = true;
 		GUI.skin = sknBTSplash;
 
 		// Integer division sizes the grid from screen height, e.g. 720 high gives topY 120,
 		// rowHeight (720-240)/5 = 96, buttonWidth 144.
-		int topY = (int)(Screen.height / 6);
+		int topY = Screen.height / 6;
 
 		if (!blnHideButtons)
 		{
 			// Five row heights fill the band between the top and bottom margins of topY each.
-			int rowHeight = (int)((Screen.height - topY * 2) / 5);
+			int rowHeight = (Screen.height - topY * 2) / 5;
 			int buttonWidth = (int)(rowHeight * 1.5f);
 
 			// Centres a span of 1.5 × band height, e.g. 1280 wide gives (1280-720)/2 = 280; four
@@ -220,7 +219,7 @@ public class DalbeRaMenuSub : MonoBehaviour
 		}
 
 		// When hide mode is active -> reposition loading/pleasetap and change label font size
-		if (blnHideButtons == blnHidden)
+		if (blnHideButtons)
 		{
 			// The scene must contain objects named "Loading" and "PleaseTap", or Find returns null
 			// and this throws. They are looked up on every GUI pass.

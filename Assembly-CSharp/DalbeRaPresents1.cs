@@ -51,16 +51,12 @@ public class DalbeRaPresents1 : MonoBehaviour
 	// Update is called once per frame
 	public virtual void Update () 
 	{
-		fltTimerForSplash += (1*Time.deltaTime);
+		fltTimerForSplash += Time.deltaTime;
 	}
 
 
 	public virtual void OnGUI ()	
 	{
-		bool blnTempBool;
-		blnTempBool = (true);
-
-
 		// Strictly greater: with 3 the load fires on the first OnGUI after three seconds; with 0
 		// it fires once any frame time has passed. Resetting the timer stops the several OnGUI
 		// passes of one frame from each calling LoadLevel.
@@ -79,9 +75,9 @@ public class DalbeRaPresents1 : MonoBehaviour
 		// band; the centre logo is then 1080 px wide.
 		intLogoEdge = (Screen.height/6);
 
-		// blnTempBool is always true, so the colour tiles are drawn exactly when
-		// blnBTLogoHasWhiteBackground is set, the black-and-white ones otherwise.
-		if (blnBTLogoHasWhiteBackground == (blnTempBool))
+		// The colour tiles are drawn when blnBTLogoHasWhiteBackground is set, the black-and-white
+		// ones otherwise.
+		if (blnBTLogoHasWhiteBackground)
 		{
 			GUI.DrawTexture(new Rect (0,0,intLogoEdge,intLogoEdge), texBTLogoColorTile1);
 			//       Offset           SizeX                  SizeY

@@ -31,24 +31,24 @@ public class SmoothFollow : MonoBehaviour
 		rbVelocity = rbVelocity.normalized;
 		
 		// With no horizontal travel the camera keeps its own yaw, as a zero direction has none.
-		float _rOffset = (rbVelocity.x == 0 && rbVelocity.z == 0) ? transform.eulerAngles.y : Quaternion.LookRotation(rbVelocity).eulerAngles.y;
-		float wh = target.position.y + height;
+		float wantedRotationAngle = (rbVelocity.x == 0 && rbVelocity.z == 0) ? transform.eulerAngles.y : Quaternion.LookRotation(rbVelocity).eulerAngles.y;
+		float wantedHeight = target.position.y + height;
 		
-		Quaternion _tRotation = Quaternion.LookRotation(target.position - transform.position);
-		float _yR= _tRotation.eulerAngles.y;
-		float _yH= transform.position.y;
+		Quaternion currentLookAt = Quaternion.LookRotation(target.position - transform.position);
+		float currentRotationAngle = currentLookAt.eulerAngles.y;
+		float currentHeight = transform.position.y;
 		
 		// Fraction per frame is damping times frame time, e.g. 3 × 0.02 s = 0.06, so the camera
 		// closes 6% of the angle gap each frame.
-		_yR = Mathf.LerpAngle(_yR, _rOffset, rotationDamping * Time.deltaTime);
-		_yH = Mathf.Lerp(_yH, wh, heightDamping * Time.deltaTime);
-		Quaternion _fRotation = Quaternion.Euler(0, _yR, 0);
+		currentRotationAngle = Mathf.LerpAngle(currentRotationAngle, wantedRotationAngle, rotationDamping * Time.deltaTime);
+		currentHeight = Mathf.Lerp(currentHeight, wantedHeight, heightDamping * Time.deltaTime);
+		Quaternion currentRotation = Quaternion.Euler(0, currentRotationAngle, 0);
 		
 		transform.position = target.position;
-		transform.position -= _fRotation * Vector3.forward * distance;
+		transform.position -= currentRotation * Vector3.forward * distance;
 		// Height is replaced after the offset so only the damped value applies, not the target's
 		// own height.
-		transform.position = new Vector3(transform.position.x, _yH, transform.position.z);
+		transform.position = new Vector3(transform.position.x, currentHeight, transform.position.z);
 		transform.LookAt(target);
 	}
 	

@@ -117,10 +117,9 @@ public class SmoothFollow1 : MonoBehaviour  {
 	/// pixel square at the bottom left.
 	/// </summary>
 	public void  OnGUI (){
-		bool blnShowButton = true;
 		GUI.skin = sknLevelButtons;
 		// Zoomed in shows the zoom-out button; each click flips the state for the next frame.
-		if(blnZoomedIn == blnShowButton){
+		if(blnZoomedIn){
 			//display ZoomInOut texture
 			GUI.DrawTexture(new Rect(5f,Screen.height - (Screen.height/10),Screen.height/10,Screen.height/10), texZoomOutButton);
 			//clickable button

@@ -7,5 +7,5 @@ public class WebsiteLauncher : MonoBehaviour {
     /// <summary>
     /// Unity calls this when clicked; the object needs a Collider.
     /// </summary>
-    public virtual void OnMouseDown() { { Application.OpenURL("http://www.studio.example"); } }
+    public virtual void OnMouseDown() { Application.OpenURL("http://www.studio.example"); }
 }
