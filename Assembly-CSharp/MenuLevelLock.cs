@@ -130,16 +130,16 @@ public class MenuLevelLock : MonoBehaviour {
 		if(Input.GetMouseButtonDown(0)){
 			
 			Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
-			RaycastHit h;
+			RaycastHit hit;
 			// Only colliders within 20 units count. Deactivated locked colliders cannot be hit, so
 			// a locked level cannot be started.
-			if(Physics.Raycast(ray,out h,20)){
+			if(Physics.Raycast(ray,out hit,20)){
 				
 				// Matching is by collider object name, and the scene names must match scenes in
 				// the build settings.
-				if(h.collider.name=="Level1Collider")Application.LoadLevel("Level 1");		
-				if(h.collider.name=="Level2Collider")Application.LoadLevel("Level 2");			
-				if(h.collider.name=="Level3Collider")Application.LoadLevel("Level 3");
+				if(hit.collider.name=="Level1Collider")Application.LoadLevel("Level 1");		
+				if(hit.collider.name=="Level2Collider")Application.LoadLevel("Level 2");			
+				if(hit.collider.name=="Level3Collider")Application.LoadLevel("Level 3");
 				
 			}
 		}
